@@ -6,6 +6,8 @@ namespace EVE.WA.SISTEMACONTROLEVENTOS.FE
 
         protected global::System.Web.UI.UpdateProgress UpdateProgress3;
 
+        protected global::System.Web.UI.WebControls.TextBox txtNombre;
+
         protected global::System.Web.UI.WebControls.LinkButton btnNuevoCliente;
 
         protected global::System.Web.UI.WebControls.GridView GridView1;

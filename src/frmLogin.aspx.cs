@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 
 namespace EVE.WA.SISTEMACONTROLEVENTOS.FE
 {
@@ -12,6 +13,7 @@ namespace EVE.WA.SISTEMACONTROLEVENTOS.FE
 
         protected void btnInicioSesion_Click(object sender, EventArgs e)
         {
+            Response.Redirect("frmClientes.aspx");
         }
 
         /// <summary>
@@ -19,6 +21,18 @@ namespace EVE.WA.SISTEMACONTROLEVENTOS.FE
         /// </summary>
         protected void btnEscuchar_Click(object sender, EventArgs e)
         {
+            var voz = Process.Start(new ProcessStartInfo("espeak-ng", "--stdout -v " + ddlVoz.SelectedValue)
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            });
+            voz.StandardInput.Write(txtTextoEntrada.Text);
+            voz.StandardInput.Close();
+            Response.ContentType = "audio/wav";
+            voz.StandardOutput.BaseStream.CopyTo(Response.OutputStream);
+            voz.WaitForExit();
+            Response.End();
         }
     }
 }

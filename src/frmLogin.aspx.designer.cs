@@ -10,6 +10,8 @@ namespace EVE.WA.SISTEMACONTROLEVENTOS.FE
 
         protected global::System.Web.UI.WebControls.Panel PinicioSesion;
 
+        protected global::System.Web.UI.WebControls.LinkButton btnInicioSesion;
+
         protected global::System.Web.UI.WebControls.Label lblVoz;
 
         protected global::System.Web.UI.WebControls.DropDownList ddlVoz;
