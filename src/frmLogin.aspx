@@ -2,7 +2,7 @@
 <meta charset="utf-8" />
 <form id="form1" runat="server">
     <asp:Panel ID="PinicioSesion" runat="server">
-        <asp:Image ID="ImLoginAdmin711" runat="server" />
+        <asp:Image ID="ImLoginAdmin" runat="server" />
         <asp:LinkButton ID="btnInicioSesion" runat="server" Text="Iniciar sesión" OnClick="btnInicioSesion_Click" />
     </asp:Panel>
     <asp:Label ID="lblVoz" runat="server" Text="Voz" />

@@ -6,7 +6,7 @@ namespace EVE.WA.SISTEMACONTROLEVENTOS.FE
 
         protected global::System.Web.UI.UpdateProgress UpdateProgress3;
 
-        protected global::System.Web.UI.WebControls.Image ImLoginAdmin711;
+        protected global::System.Web.UI.WebControls.Image ImLoginAdmin;
 
         protected global::System.Web.UI.WebControls.Panel PinicioSesion;
 
